@@ -8,28 +8,12 @@ using System.Web.UI.HtmlControls;
 using System.Xml;
 using System.Collections;  
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Ctrl;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Business;  
 
 using System.Collections.Generic;
 
 // Framework Namespaces
-using Ramco.VW.V10.DBAccess;
-using Ramco.VW.V10.Exceptions.ORM;
 using Ramco.VW.V10.Framework.Exceptions;
-using Ramco.VW.V10.Framework.Internal;
-using Ramco.VW.V10.Framework.Utils;
-using Ramco.VW.V10.Framework.Utils.Compress;
-using Ramco.VW.V10.Framework.Utils.Generic;
-using Ramco.VW.V10.Framework.Utils.Helper;
-using Ramco.VW.V10.Framework.Utils.Security;
-using Ramco.VW.V10.Framework.Utils.SessionUtils;
-using Ramco.VW.V10.Framework.Utils.Common.ValidatorBase;
-using Ramco.VW.V10.IOManager;
-using Ramco.VW.V10.IOManager.Exceptions;
-using Ramco.VW.V10.Rules;
-using Ramco.VW.V10.Rules.API;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 
