@@ -9,6 +9,16 @@ using Xunit;
 
 public class HookTests
 {
+    // What the runtime hands to the hooks by reference; xunit makes them anew for each test.
+    Dictionary<string, object> items = new Dictionary<string, object>();
+    ISessionManager manager = new SessionManager();
+    IContext context;
+    IMessage message = new Message();
+    IScreenObjectLauncher launcher;
+    IDataBroker broker;
+    bool bServiceResult = true;
+    Exception exx = new Exception("failed");
+
     [Theory, MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
     public void Construction_goes_on_and_gives_the_context_items_back(string name)
     {
@@ -18,12 +28,9 @@ public class HookTests
         Construct(callOut, new Hashtable { { "key", "value" } });
     }
 
-    static void Construct<T>(dynamic screen, T items) where T : class, IEnumerable
+    void Construct<T>(dynamic screen, T items) where T : class, IEnumerable
     {
         T given = items;
-        ISessionManager manager = new SessionManager();
-        IContext context = (IContext)screen;
-        Exception exx = new Exception("failed");
         Assert.True(screen.Constructor_Start(ref items));
         Assert.True(screen.Constructor_After_AddViewInfo(ref items));
         Assert.True(screen.Constructor_After_InitializeControls(ref items));
@@ -61,8 +68,6 @@ public class HookTests
         screen.GetTaskData("main", "save", node);
         Assert.Equal("<screen><qty>4</qty></screen>", node.OuterXml);
 
-        Dictionary<string, object> items = new Dictionary<string, object>();
-        Exception exx = new Exception("failed");
         string sControlID = "btnSave", sLinkID = "lnk", sDataItemName = "qty", sValue = "5", sTabName = "main", sTaskName = "save", sVariable = "user";
         long nInstance = 1;
         XmlNode given = node;
@@ -104,14 +109,6 @@ public class HookTests
         screen.ResetControls();
         Assert.Equal("", screen.GetDisplayURL("main"));
 
-        Dictionary<string, object> items = new Dictionary<string, object>();
-        IContext context = (IContext)screen;
-        ISessionManager manager = new SessionManager();
-        IMessage message = manager.GetMessageObject();
-        IScreenObjectLauncher launcher = null;
-        IDataBroker broker = null;
-        bool bServiceResult = true;
-        Exception exx = new Exception("failed");
         Assert.True(screen.PerformTask_Start("btnSave", "click", "", out sTargetURL, ref items));
         Assert.Equal("", sTargetURL);
         Assert.True(screen.PerformTask_After_Context("btnSave", "click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
@@ -146,15 +143,13 @@ public class HookTests
     public void Context_values_are_true_for_every_name_and_are_not_stored(string name)
     {
         dynamic screen = Screens.Create(name);
-        IContext context = (IContext)screen;
-        Assert.Equal(true, context.GetContextValue("click"));
+        IContext screenContext = (IContext)screen;
+        Assert.Equal(true, screenContext.GetContextValue("click"));
         screen.SetContextValue("click", "stored");
-        Assert.Equal(true, context.GetContextValue("click"));
+        Assert.Equal(true, screenContext.GetContextValue("click"));
 
-        Dictionary<string, object> items = new Dictionary<string, object>();
         Hashtable table = new Hashtable();
         string sContextName = "click";
-        Exception exx = new Exception("failed");
         Assert.Null(screen.GetContextValue_Start(ref sContextName, ref items));
         Assert.Null(screen.GetContextValue_End(ref sContextName, ref items));
         Assert.Null(screen.GetContextValue_ErrHdlr(ref sContextName, ref items, ref exx));
@@ -170,14 +165,6 @@ public class HookTests
         AsyncCallback cb = ar => { };
         VWRequestState reqState = new VWRequestState();
         IAsyncResult ar0 = null;
-        Dictionary<string, object> items = new Dictionary<string, object>();
-        IContext context = (IContext)screen;
-        ISessionManager manager = new SessionManager();
-        IMessage message = manager.GetMessageObject();
-        IScreenObjectLauncher launcher = null;
-        IDataBroker broker = null;
-        bool bServiceResult = true;
-        Exception exx = new Exception("failed");
         Assert.True(screen.BeginPerformTask_Start(cb, reqState, ref items));
         Assert.True(screen.BeginPerformTask_After_Context(cb, reqState, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
         Assert.True(screen.BeginPerformTask_Before_ExecuteService(cb, reqState, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
