@@ -28,26 +28,26 @@ public class HookTests
         Construct(callOut, new Hashtable { { "key", "value" } });
     }
 
-    void Construct<T>(dynamic screen, T items) where T : class, IEnumerable
+    void Construct<T>(dynamic screen, T htContextItems) where T : class, IEnumerable
     {
-        T given = items;
-        Assert.True(screen.Constructor_Start(ref items));
-        Assert.True(screen.Constructor_After_AddViewInfo(ref items));
-        Assert.True(screen.Constructor_After_InitializeControls(ref items));
-        Assert.True(screen.Constructor_End(ref items));
-        screen.InitializeControls_Start(ref items);
-        screen.InitializeControls_End(ref items);
-        screen.InitializeControls_ErrHdlr(ref items, ref exx);
-        screen.AddViewInfo_Start(ref items);
-        screen.AddViewInfo_After_Context(ref items, ref manager, ref context);
-        screen.AddViewInfo_End(ref items, ref manager, ref context);
-        screen.AddViewInfo_ErrHdlr(ref items, ref manager, ref context, ref exx);
-        screen.ResetControls_Start(ref items);
-        screen.ResetControls_End(ref items);
-        screen.ResetControls_ErrHdlr(ref items, ref exx);
-        Assert.Same(given, items);
-        Assert.Equal(new[] { "key" }, ((IDictionary)items).Keys);
-        Assert.Equal("value", ((IDictionary)items)["key"]);
+        T given = htContextItems;
+        Assert.True(screen.Constructor_Start(ref htContextItems));
+        Assert.True(screen.Constructor_After_AddViewInfo(ref htContextItems));
+        Assert.True(screen.Constructor_After_InitializeControls(ref htContextItems));
+        Assert.True(screen.Constructor_End(ref htContextItems));
+        screen.InitializeControls_Start(ref htContextItems);
+        screen.InitializeControls_End(ref htContextItems);
+        screen.InitializeControls_ErrHdlr(ref htContextItems, ref exx);
+        screen.AddViewInfo_Start(ref htContextItems);
+        screen.AddViewInfo_After_Context(ref htContextItems, ref manager, ref context);
+        screen.AddViewInfo_End(ref htContextItems, ref manager, ref context);
+        screen.AddViewInfo_ErrHdlr(ref htContextItems, ref manager, ref context, ref exx);
+        screen.ResetControls_Start(ref htContextItems);
+        screen.ResetControls_End(ref htContextItems);
+        screen.ResetControls_ErrHdlr(ref htContextItems, ref exx);
+        Assert.Same(given, htContextItems);
+        Assert.Equal(new[] { "key" }, ((IDictionary)htContextItems).Keys);
+        Assert.Equal("value", ((IDictionary)htContextItems)["key"]);
     }
 
     [Theory, MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
